@@ -1,4 +1,3 @@
-using System;
 using Microsoft.Windows.Design.Model;
 
 namespace Infragistics.Controls.GaugesDesign
