@@ -32,7 +32,7 @@ namespace DesignerHost
 					FeatureAttribute feature = attribute as FeatureAttribute;
 					if (toolbox != null)
 					{
-						Console.WriteLine("Toolbox: {0} ({1})", toolbox.Browsable ? "shown" : "hidden", toolbox.Behavior);
+						Console.WriteLine("Toolbox: {0}", toolbox.Browsable ? "shown" : "hidden");
 					}
 					else if (feature != null)
 					{
@@ -42,7 +42,7 @@ namespace DesignerHost
 
 				foreach (string property in args.Skip(1))
 				{
-					Attribute[] attributes = table.GetCustomAttributes(control, property).ToArray();
+					Attribute[] attributes = table.GetCustomAttributes(control, property).Cast<Attribute>().ToArray();
 					Console.WriteLine("{0}: {1} [{2}] {3}", property,
 						attributes.OfType<DisplayNameAttribute>().Select(a => a.DisplayName).FirstOrDefault(),
 						attributes.OfType<CategoryAttribute>().Select(a => a.Category).FirstOrDefault(),
@@ -53,10 +53,26 @@ namespace DesignerHost
 				{
 					if (typeof(DefaultInitializer).IsAssignableFrom(feature.FeatureProviderType))
 					{
-						((DefaultInitializer)Activator.CreateInstance(feature.FeatureProviderType)).InitializeDefaults(new ModelItem(control));
+						((DefaultInitializer)Activator.CreateInstance(feature.FeatureProviderType)).InitializeDefaults(new DroppedItem(control));
 						Console.WriteLine("Placed {0}: {1} ran", control.Name, feature.FeatureProviderType.Name);
 					}
 				}
+			}
+		}
+
+		// The item that the design surface makes for a control dropped from the toolbox.
+		private sealed class DroppedItem : ModelItem
+		{
+			private readonly Type _itemType;
+
+			public DroppedItem(Type itemType)
+			{
+				_itemType = itemType;
+			}
+
+			public override Type ItemType
+			{
+				get { return _itemType; }
 			}
 		}
 	}

@@ -18,14 +18,9 @@ namespace Microsoft.Windows.Design.Features
 
 namespace Microsoft.Windows.Design.Model
 {
-	public class ModelItem
+	public abstract class ModelItem
 	{
-		public ModelItem(Type itemType)
-		{
-			this.ItemType = itemType;
-		}
-
-		public Type ItemType { get; private set; }
+		public abstract Type ItemType { get; }
 	}
 
 	public abstract class DefaultInitializer

@@ -1,6 +1,7 @@
 // Stand-in for Visual Studio's WPF designer extensibility API (Microsoft.Windows.Design.Metadata), which is
 // not to be had here: the attribute table that a design assembly builds and the host reads.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -58,12 +59,12 @@ namespace Microsoft.Windows.Design.Metadata
 			_attributes = attributes;
 		}
 
-		public IEnumerable<Attribute> GetCustomAttributes(Type type)
+		public IEnumerable GetCustomAttributes(Type type)
 		{
 			return this.GetCustomAttributes(type, null);
 		}
 
-		public IEnumerable<Attribute> GetCustomAttributes(Type ownerType, string memberName)
+		public IEnumerable GetCustomAttributes(Type ownerType, string memberName)
 		{
 			return _attributes[Tuple.Create(ownerType, memberName)];
 		}

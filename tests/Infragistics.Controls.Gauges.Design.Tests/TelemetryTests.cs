@@ -115,9 +115,25 @@ namespace Infragistics.Controls.Gauges.Design.Tests
 
 			using (ReportListener service = new ReportListener())
 			{
-				((DefaultInitializer)Activator.CreateInstance(feature.FeatureProviderType)).InitializeDefaults(new ModelItem(typeof(XamBulletGraph)));
+				((DefaultInitializer)Activator.CreateInstance(feature.FeatureProviderType)).InitializeDefaults(new DroppedItem(typeof(XamBulletGraph)));
 
 				Assert.Equal("Add XamBulletGraph", Assert.Single(service.Reports)["action"]);
+			}
+		}
+
+		// The item that the design surface makes for a control dropped from the toolbox.
+		private sealed class DroppedItem : ModelItem
+		{
+			private readonly Type _itemType;
+
+			public DroppedItem(Type itemType)
+			{
+				_itemType = itemType;
+			}
+
+			public override Type ItemType
+			{
+				get { return _itemType; }
 			}
 		}
 	}
