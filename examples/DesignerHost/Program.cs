@@ -59,21 +59,5 @@ namespace DesignerHost
 				}
 			}
 		}
-
-		// The item that the design surface makes for a control dropped from the toolbox.
-		private sealed class DroppedItem : ModelItem
-		{
-			private readonly Type _itemType;
-
-			public DroppedItem(Type itemType)
-			{
-				_itemType = itemType;
-			}
-
-			public override Type ItemType
-			{
-				get { return _itemType; }
-			}
-		}
 	}
 }

@@ -8,6 +8,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Web;
+using DesignerHost;
 using Infragistics.Controls.Gauges;
 using Infragistics.Controls.GaugesDesign;
 using Microsoft.Windows.Design.Features;
@@ -118,22 +119,6 @@ namespace Infragistics.Controls.Gauges.Design.Tests
 				((DefaultInitializer)Activator.CreateInstance(feature.FeatureProviderType)).InitializeDefaults(new DroppedItem(typeof(XamBulletGraph)));
 
 				Assert.Equal("Add XamBulletGraph", Assert.Single(service.Reports)["action"]);
-			}
-		}
-
-		// The item that the design surface makes for a control dropped from the toolbox.
-		private sealed class DroppedItem : ModelItem
-		{
-			private readonly Type _itemType;
-
-			public DroppedItem(Type itemType)
-			{
-				_itemType = itemType;
-			}
-
-			public override Type ItemType
-			{
-				get { return _itemType; }
 			}
 		}
 	}
