@@ -19,9 +19,9 @@ namespace Infragistics.Controls.GaugesDesign
 	internal class MetadataStore : IProvideAttributeTable		
 	{		
 		#region static members		
-		private static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0x00;
+		private static byte _toolBoxBrowsableBehavior_AddedByDefault = 0x00;
 		private static byte _toolBoxBrowsableBehavior_CanBeAdded = 0x01;
-		private static byte _toolBoxBrowsableBehaviur_Disabled = 0x02;
+		private static byte _toolBoxBrowsableBehavior_Disabled = 0x02;
 		//Gets the enum type ToolBoxBrowsableBehavior only if SupportsToolboxBrowsableBehavior feature is enabled. 
 		internal static Type ToolboxBrowsableBehaviorType =
 			typeof(ToolboxBrowsableAttribute).Assembly.GetExportedTypes().FirstOrDefault<Type>(type => type.Name == "ToolboxBrowsableBehavior");
@@ -1393,11 +1393,11 @@ namespace Infragistics.Controls.GaugesDesign
 				}
 				else if (hideFromToolbox)
 				{
-					bh = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+					bh = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
 				}
 				else
 				{
-					bh = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+					bh = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
 				}
 				
 				if (bh != null)
