@@ -44,7 +44,7 @@ namespace Infragistics.Controls.GaugesDesign
     			Utility.SendWebRequest(new RequestData(asm, "Read attributes"));
 
 				type = asm.GetType("Infragistics.Controls.Gauges.XamBulletGraph");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
@@ -334,7 +334,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DisplayNameAttribute("ScaleBackgroundThickness"),
 				new CategoryAttributeAnalytics(SR.GetString("XamBulletGraph_Properties"), asm, "XamBulletGraph"));
 				type = asm.GetType("Infragistics.Controls.Gauges.XamLinearGraphRange");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
@@ -380,7 +380,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DisplayNameAttribute("StrokeThickness"),
 				new CategoryAttributeAnalytics(SR.GetString("XamLinearGraphRange_Properties"), asm, "XamLinearGraphRange"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphTooltipDataContext");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Item", 
 				new DescriptionAttribute(SR.GetString("LinearGraphTooltipDataContext_Item_Property")),
@@ -401,7 +401,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphTooltipDataContext_Label_Property")),
 				new DisplayNameAttribute("Label"));
 				type = asm.GetType("Infragistics.Controls.Gauges.XamLinearGauge");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
@@ -695,7 +695,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DisplayNameAttribute("IsNeedleDraggingEnabled"),
 				new CategoryAttributeAnalytics(SR.GetString("XamLinearGauge_Properties"), asm, "XamLinearGauge"));
 				type = asm.GetType("Infragistics.Controls.Gauges.XamRadialGauge");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, false, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
@@ -961,16 +961,16 @@ namespace Infragistics.Controls.GaugesDesign
 				new DisplayNameAttribute("TransitionProgress"),
 				new CategoryAttributeAnalytics(SR.GetString("XamRadialGauge_Properties"), asm, "XamRadialGauge"));
 				type = asm.GetType("Infragistics.Controls.Gauges.FormatRadialGaugeLabelHandler");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.FormatRadialGaugeLabelEventArgs");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.AlignRadialGaugeLabelEventArgs");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.XamRadialGaugeRange");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
@@ -1012,46 +1012,46 @@ namespace Infragistics.Controls.GaugesDesign
 				new DisplayNameAttribute("StrokeThickness"),
 				new CategoryAttributeAnalytics(SR.GetString("XamRadialGaugeRange_Properties"), asm, "XamRadialGaugeRange"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphRangeCollection");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.FormatLinearGraphLabelHandler");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.FormatLinearGraphLabelEventArgs");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.AlignLinearGraphLabelHandler");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.AlignLinearGraphLabelEventArgs");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.RadialGaugeRangeCollection");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.BulletGraphFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "ScaleFrame", 
 				new DescriptionAttribute(SR.GetString("BulletGraphFrame_ScaleFrame_Property")),
 				new DisplayNameAttribute("ScaleFrame"));
 				type = asm.GetType("Infragistics.Controls.Gauges.BulletGraphScaleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "ActualValue", 
 				new DescriptionAttribute(SR.GetString("BulletGraphScaleFrame_ActualValue_Property")),
 				new DisplayNameAttribute("ActualValue"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGaugeFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGaugeScaleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Needle", 
 				new DescriptionAttribute(SR.GetString("LinearGaugeScaleFrame_Needle_Property")),
 				new DisplayNameAttribute("Needle"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphBackingFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Brush", 
 				new DescriptionAttribute(SR.GetString("LinearGraphBackingFrame_Brush_Property")),
@@ -1069,7 +1069,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphBackingFrame_InnerExtent_Property")),
 				new DisplayNameAttribute("InnerExtent"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "ScaleFrame", 
 				new DescriptionAttribute(SR.GetString("LinearGraphFrame_ScaleFrame_Property")),
@@ -1081,7 +1081,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphFrame_NeedleFrame_Property")),
 				new DisplayNameAttribute("NeedleFrame"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphNeedleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "NeedleStartExtent", 
 				new DescriptionAttribute(SR.GetString("LinearGraphNeedleFrame_NeedleStartExtent_Property")),
@@ -1138,49 +1138,49 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphNeedleFrame_CutoutUnderside_Property")),
 				new DisplayNameAttribute("CutoutUnderside"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphRectFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphScaleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.RadialGaugeFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.RadialGaugeNeedleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.RadialGaugeRangeFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.BackingFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.RadialGaugeScaleFrame");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.AlignRadialGaugeLabelHandler");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.XamBulletGraphView");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
 
 				type = asm.GetType("Infragistics.Controls.Gauges.XamLinearGaugeView");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
 
 				type = asm.GetType("Infragistics.Controls.Gauges.XamRadialGaugeView");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 
 				Utility.AddTelemetryAttributes(tableBuilder, type);
 
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.BulletGraphTargetValueVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Value", 
 				new DescriptionAttribute(SR.GetString("BulletGraphTargetValueVisualData_Value_Property")),
@@ -1189,7 +1189,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("BulletGraphTargetValueVisualData_Type_Property")),
 				new DisplayNameAttribute("Type"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.ValueVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Value", 
 				new DescriptionAttribute(SR.GetString("ValueVisualData_Value_Property")),
@@ -1198,7 +1198,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("ValueVisualData_Type_Property")),
 				new DisplayNameAttribute("Type"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.BulletGraphVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "TargetValuePath", 
 				new DescriptionAttribute(SR.GetString("BulletGraphVisualData_TargetValuePath_Property")),
@@ -1216,7 +1216,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("BulletGraphVisualData_Value_Property")),
 				new DisplayNameAttribute("Value"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "ScalePath", 
 				new DescriptionAttribute(SR.GetString("LinearGraphVisualData_ScalePath_Property")),
@@ -1252,13 +1252,13 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphVisualData_Viewport_Property")),
 				new DisplayNameAttribute("Viewport"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearScaleVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphScaleLabelVisualDataList");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphScaleLabelVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "LabelValue", 
 				new DescriptionAttribute(SR.GetString("LinearGraphScaleLabelVisualData_LabelValue_Property")),
@@ -1273,19 +1273,19 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphScaleLabelVisualData_Appearance_Property")),
 				new DisplayNameAttribute("Appearance"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphScaleTickmarkVisualDataList");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphScaleTickmarkVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "TickPath", 
 				new DescriptionAttribute(SR.GetString("LinearGraphScaleTickmarkVisualData_TickPath_Property")),
 				new DisplayNameAttribute("TickPath"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphRangeVisualDataList");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphRangeVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "RangePath", 
 				new DescriptionAttribute(SR.GetString("LinearGraphRangeVisualData_RangePath_Property")),
@@ -1294,7 +1294,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphRangeVisualData_Type_Property")),
 				new DisplayNameAttribute("Type"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.LinearGraphToolTipVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Item", 
 				new DescriptionAttribute(SR.GetString("LinearGraphToolTipVisualData_Item_Property")),
@@ -1309,19 +1309,19 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphToolTipVisualData_Thickness_Property")),
 				new DisplayNameAttribute("Thickness"));
 				type = asm.GetType("Infragistics.Controls.Gauges.VisualData.ToolTipItemVisualData");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Type", 
 				new DescriptionAttribute(SR.GetString("ToolTipItemVisualData_Type_Property")),
 				new DisplayNameAttribute("Type"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphNeedlePreparer");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "Parameters", 
 				new DescriptionAttribute(SR.GetString("LinearGraphNeedlePreparer_Parameters_Property")),
 				new DisplayNameAttribute("Parameters"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphNeedleParameters");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "ScaleOrientation", 
 				new DescriptionAttribute(SR.GetString("LinearGraphNeedleParameters_ScaleOrientation_Property")),
@@ -1360,7 +1360,7 @@ namespace Infragistics.Controls.GaugesDesign
 				new DescriptionAttribute(SR.GetString("LinearGraphNeedleParameters_NeedleShape_Property")),
 				new DisplayNameAttribute("NeedleShape"));
 				type = asm.GetType("Infragistics.Controls.Gauges.LinearGraphScaler");   
-				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !String.IsNullOrEmpty(""));
+				att = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, false);
 				tableBuilder.AddCustomAttributes(type, att);
 				tableBuilder.AddCustomAttributes(type, "StartValue", 
 				new DescriptionAttribute(SR.GetString("LinearGraphScaler_StartValue_Property")),
