@@ -3,15 +3,12 @@ using System.Reflection;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.Linq;
-using System.Windows;
 using System.Windows.Media;
 using Infragistics.Controls.Gauges;
 
 using Microsoft.Windows.Design;
-using Microsoft.Windows.Design.Features;
 using Microsoft.Windows.Design.Metadata;
 using EW = Microsoft.Windows.Design.PropertyEditing;
-using MD = Microsoft.Windows.Design.Metadata;
 
 
 namespace Infragistics.Controls.GaugesDesign
