@@ -21,7 +21,7 @@ namespace Infragistics.Controls.GaugesDesign
 		private static byte _toolBoxBrowsableBehavior_Disabled = 0x02;
 		//Gets the enum type ToolBoxBrowsableBehavior only if SupportsToolboxBrowsableBehavior feature is enabled. 
 		internal static Type ToolboxBrowsableBehaviorType =
-			typeof(ToolboxBrowsableAttribute).Assembly.GetExportedTypes().FirstOrDefault<Type>(type => type.Name == "ToolboxBrowsableBehavior");
+			typeof(ToolboxBrowsableAttribute).Assembly.GetExportedTypes().FirstOrDefault(type => type.Name == "ToolboxBrowsableBehavior");
 		#endregion
 		
 		#region IProvideAttributeTable Members		
@@ -36,7 +36,7 @@ namespace Infragistics.Controls.GaugesDesign
 
 				Type type = typeof(XamRadialGauge);
 				Assembly asm = type.Assembly;
-				System.Attribute att = null;
+				Attribute att = null;
 
     			Utility.SendWebRequest(new RequestData(asm, "Read attributes"));
 
@@ -1372,8 +1372,7 @@ namespace Infragistics.Controls.GaugesDesign
 		#endregion
 		private void AddCustomAttributes(AttributeTableBuilder builder)
 		{
-			Type t = typeof(XamBulletGraph);											
-			builder.AddCustomAttributes(t, "RangeBrushes", new EW.NewItemTypesAttribute(typeof(Brush)));
+			builder.AddCustomAttributes(typeof(XamBulletGraph), "RangeBrushes", new EW.NewItemTypesAttribute(typeof(Brush)));
 
 		}
 		/* returns the proper ToolboxBrowsableAttribute depending on passed parameters.*/
